@@ -1,0 +1,12 @@
+using UnityEngine;
+
+namespace Common.Managers
+{
+	public class Manager : MonoBehaviour
+	{
+		public static T Get<T>() where T : Manager
+		{
+			return FindObjectOfType<T>();
+		}
+	}
+}

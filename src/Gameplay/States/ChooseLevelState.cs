@@ -1,0 +1,8 @@
+using Common.Managers.States;
+
+namespace Gameplay.States
+{
+	public class ChooseLevelState : State
+	{
+	}
+}
