@@ -20,7 +20,7 @@ namespace Common.Managers
 			return globalBanner;
 		}
 
-		public string GetAndroidAdsFreeAppURL()
+		public string GetAndroidAdsFreeAppId()
 		{
 			return androidAdsFreeAppId;
 		}

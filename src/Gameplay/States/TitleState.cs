@@ -72,7 +72,7 @@ namespace Gameplay.States
 		void OnRemoveAds()
 		{
 			Application.OpenURL("market://details?id=" + 
-				Manager.Get<ModelManager>().GetAndroidAdsFreeAppURL());
+				Manager.Get<ModelManager>().GetAndroidAdsFreeAppId());
 			Manager.Get<StatsManager>().RemoveAdsClicked();
 		}
 	}
